@@ -9,8 +9,6 @@ using FT.GenericBL;
 
 public partial class frmQuickInfo : FT.BasePage
 {
-    protected HtmlIframe frameQuickInfo;
-    protected HtmlForm formQuickInfo;
 
     /// <summary>
     /// Public so the page markup can inline it into script.
